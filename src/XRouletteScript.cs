@@ -75,7 +75,7 @@ public class XRouletteScript : MonoBehaviour {
 	{
 		Debug.Log(XDirection);
 
-		//Deteting buttons Logic
+		//Detecting buttons Logic
 		if (XSelector1.activeSelf) {
 			XSelector1.SetActive (false);
 			switch (XDirection) {
